@@ -1,0 +1,13 @@
+using System;
+using UnityEngine;
+
+var gameObject = new GameObject();
+var label = gameObject.AddComponent<UILabel>();
+gameObject.AddComponent<NGUIFPS>();
+gameObject.SendMessage("Start");
+foreach (var arg in args)
+{
+	Time.deltaTime = float.Parse(arg);
+	gameObject.SendMessage("Update");
+	Console.WriteLine($"{label.text} {label.color}");
+}
