@@ -8,6 +8,7 @@ gameObject.SendMessage("Start");
 foreach (var arg in args)
 {
 	Time.deltaTime = float.Parse(arg);
+	Time.timeScale = Time.deltaTime > 0 ? 1 : 0;
 	gameObject.SendMessage("Update");
 	Console.WriteLine($"{label.text} {label.color}");
 }

@@ -25,6 +25,8 @@ public class NGUIFPS : MonoBehaviour
 
 	void Update()
 	{
+		// Paused: skip.
+		if (Time.deltaTime == 0) return;
 		_timeLeft -= Time.deltaTime;
 		// Averages per-frame rates scaled by timeScale; a deltaTime of 0.02 at timeScale 1 adds
 		// 50.
