@@ -38,8 +38,7 @@ public class NGUIFPS : MonoBehaviour
 		{
 		// display two fractional digits (f2 format)
 			float fps = _accum / _frames;
-			var format = System.String.Format("{0:F2} FPS", fps);
-			_label.text = format;
+			_label.text = System.String.Format("{0:F2} FPS", fps);
 		
 			if(fps < 10)
 			{
